@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace TextListbox
+{
+    public partial class App : Application
+    {
+    }
+}
