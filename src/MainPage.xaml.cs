@@ -92,8 +92,7 @@ namespace TextListbox
         }
 
         /// <summary>
-        /// This handler is not wired in the shown XAML, so it only runs if it is attached
-        /// elsewhere.
+        /// Shows the tapped line's index in a message box.
         /// </summary>
         private void listbox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {

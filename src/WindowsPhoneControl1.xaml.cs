@@ -22,7 +22,14 @@ namespace TextListbox
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            this.ShowProgress("test");
+            if (_progressIndicator.IsVisible)
+            {
+                this.HideProgress();
+            }
+            else
+            {
+                this.ShowProgress("test");
+            }
         }
        
         /// <summary>
@@ -42,7 +49,7 @@ namespace TextListbox
         }
 
         /// <summary>
-        /// Nothing in the shown code calls this, so once shown the indicator stays visible.
+        /// Hides the page's ProgressIndicator again.
         /// </summary>
         private void HideProgress()
         {
