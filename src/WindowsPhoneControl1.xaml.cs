@@ -43,9 +43,7 @@ namespace TextListbox
 
             // The page is found through the visual tree, so this only works once the control is
             // loaded inside a page; otherwise the target is null.
-            var temp = this.Ancestors<PhoneApplicationPage>().FirstOrDefault();
-
-            SystemTray.SetProgressIndicator(temp, _progressIndicator);
+            SystemTray.SetProgressIndicator(this.Ancestors<PhoneApplicationPage>().FirstOrDefault(), _progressIndicator);
         }
 
         /// <summary>
@@ -55,9 +53,7 @@ namespace TextListbox
         {
             _progressIndicator.IsVisible = false;
 
-            var temp = this.Ancestors<PhoneApplicationPage>().FirstOrDefault();
-
-            SystemTray.SetProgressIndicator(temp, _progressIndicator);
+            SystemTray.SetProgressIndicator(this.Ancestors<PhoneApplicationPage>().FirstOrDefault(), _progressIndicator);
         }
 
      
